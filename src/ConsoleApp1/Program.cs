@@ -13,9 +13,9 @@ namespace ConsoleApp1
             Bitmap knownImg = ImageLoader.LoadImage(args[1]);
             var unknownMinutae = sdk.ExtractMinutaeFromFingerprint(unknownImg);
             var knownMinutae = sdk.ExtractMinutaeFromFingerprint(knownImg);
-            var m_unknownMinutae = sdk.BuildMtripletsFeature(unknownMinutae);
-            var m_knownMinutae = sdk.BuildMtripletsFeature(knownMinutae);
-            var matchingResult = sdk.MatchLantentPrint(m_unknownMinutae, m_knownMinutae);
+            var unknownMtriplets = sdk.BuildMtripletsFeature(unknownMinutae);
+            var knownMtriplets = sdk.BuildMtripletsFeature(knownMinutae);
+            var matchingResult = sdk.MatchLantentPrint(unknownMtriplets, knownMtriplets);
             
             string jsonString = Newtonsoft.Json.JsonConvert.SerializeObject(matchingResult);
             Console.WriteLine( jsonString );
